@@ -1,0 +1,11 @@
+namespace Compulsory.Common
+{
+    /// <summary>
+    /// Outcome of saving a policy.
+    /// </summary>
+    public enum ESaveResultType
+    {
+        Success,
+        Failed
+    }
+}
